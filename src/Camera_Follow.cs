@@ -5,6 +5,7 @@ public partial class Camera_Follow : MonoBehaviour
     int offset_y = 20;		// vertical offset of camera
     int offset_z = -10;    // distance between player and camera
     int zoomOutFactor = 2;  // how much we want to scale our offset when we zoom out
+    public Transform player;    // the player's transform, set in the editor
 
 
     void Update()

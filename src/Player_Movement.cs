@@ -6,6 +6,7 @@ public partial class Player_Movement : MonoBehaviour
     int forwardForce = 100;     // how much force streight forward we want to add
     int sidewaysForce = 100;    // how much force sideways we want to add
     float gravityMultiplier = 3;
+    public Rigidbody rb;        // the player's rigidbody, set in the editor
 
     void FixedUpdate()			// we do physics in fixed update, not update (which is used for visual stuff)
     {

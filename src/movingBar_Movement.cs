@@ -3,6 +3,7 @@ using UnityEngine;
 public partial class movingBar_Movement : MonoBehaviour
 {
     bool reachedLeft = true;        // "active" movement depending on bool reachedLeft/reachedRight
+    bool reachedRight = false;
 
     int movementSpeed = 20;         // general movement speed
 
