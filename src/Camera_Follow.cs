@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class Camera_Follow : MonoBehaviour
+public class Camera_Follow : MonoBehaviour
 {
     int offset_y = 20;		// vertical offset of camera
     int offset_z = -10;    // distance between player and camera

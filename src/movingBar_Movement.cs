@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public partial class movingBar_Movement : MonoBehaviour
+public class movingBar_Movement : MonoBehaviour
 {
     bool reachedLeft = true;        // "active" movement depending on bool reachedLeft/reachedRight
     bool reachedRight = false;
